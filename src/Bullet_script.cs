@@ -28,9 +28,9 @@ public class Bullet_script : MonoBehaviour
 				print("target hited");
 			}
 			UnityEngine.Object.Instantiate(explosion_Prefab, array[i].point, transform.rotation);
-			// Destroy is deferred to the end of the frame, so every contact in the array still
-			// spawns an explosion; one collision with several contacts gives several explosions.
+			// Destroy is deferred to the end of the frame, so stop here: one explosion per hit.
 			UnityEngine.Object.Destroy(gameObject);
+			break;
 		}
 		return;
 	}
