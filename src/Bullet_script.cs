@@ -19,8 +19,7 @@ public class Bullet_script : MonoBehaviour
 
 	public virtual void OnCollisionEnter(Collision collision)
 	{
-		ContactPoint[] contacts = collision.contacts;
-		ContactPoint[] array = contacts;
+		ContactPoint[] array = collision.contacts;
 		for (int i = 0; i < array.Length; i = checked(i + 1))
 		{
 			if (array[i].otherCollider.tag.Equals("Player") || array[i].otherCollider.tag.Equals("MainCamera"))
